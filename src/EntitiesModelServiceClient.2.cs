@@ -1,3 +1,4 @@
+namespace IxreVio {
 public partial class EntitiesModelServiceClient : System.ServiceModel.ClientBase<IEntitiesModelService>, IEntitiesModelService {
     
     /// <summary>
@@ -529,4 +530,5 @@ public partial class EntitiesModelServiceClient : System.ServiceModel.ClientBase
         // compiles and only shows up as wrong results.
         return base.Channel.BeginReadInsProtoItemsFiltered(sortExpression, filterExpression, callback, asyncState);
     }
+}
 }

@@ -1,3 +1,4 @@
+namespace IxreVio {
 public partial class EntitiesModelServiceClient : System.ServiceModel.ClientBase<IEntitiesModelService>, IEntitiesModelService {
     
     /// <summary>
@@ -572,4 +573,5 @@ public partial class EntitiesModelServiceClient : System.ServiceModel.ClientBase
         ((IEntitiesModelService)(this)).EndUpdateInsSeverities(result);
         return null;
     }
+}
 }

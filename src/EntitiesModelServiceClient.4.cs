@@ -6,8 +6,7 @@ using System.ServiceModel;
 using System.Xml.Serialization;
     using IxreVio.Dto;
 
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+namespace IxreVio {
 public partial class EntitiesModelServiceClient : System.ServiceModel.ClientBase<IEntitiesModelService>, IEntitiesModelService {
     
     private void OnUpdateInsSeveritiesCompleted(object state) {
@@ -462,4 +461,5 @@ public partial class EntitiesModelServiceClient : System.ServiceModel.ClientBase
     string IEntitiesModelService.EndCreateInsSignature(System.IAsyncResult result) {
         return base.Channel.EndCreateInsSignature(result);
     }
+}
 }

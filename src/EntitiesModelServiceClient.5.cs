@@ -5,6 +5,7 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Xml.Serialization;
 using Dto = IxreVio.Dto;
+namespace IxreVio {
 
 public partial class EntitiesModelServiceClient : System.ServiceModel.ClientBase<IEntitiesModelService>, IEntitiesModelService {
     /// <summary>
@@ -579,4 +580,5 @@ public partial class EntitiesModelServiceClient : System.ServiceModel.ClientBase
         return new object[] {
                 retVal};
     }
+}
 }

@@ -1,3 +1,4 @@
+namespace IxreVio {
 public partial class EntitiesModelServiceClient : System.ServiceModel.ClientBase<IEntitiesModelService>, IEntitiesModelService
 {
     /// <summary>
@@ -653,4 +654,5 @@ public partial class EntitiesModelServiceClient : System.ServiceModel.ClientBase
         // to tell overlapping updates apart.
         this.UpdateInspectionAsync(inspection, null);
     }
+}
 }

@@ -3,6 +3,7 @@ using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.ServiceModel.Channels;
 using IxreVio.Dto;
+namespace IxreVio {
 
 public partial class EntitiesModelServiceClient : System.ServiceModel.ClientBase<IEntitiesModelService>, IEntitiesModelService
 {
@@ -751,4 +752,5 @@ public partial class EntitiesModelServiceClient : System.ServiceModel.ClientBase
             return ((int)(base.EndInvoke("InsProtoAreasCount", _args, result)));
         }
     }
+}
 }

@@ -1,3 +1,4 @@
+namespace IxreVio {
 public partial class EntitiesModelServiceClient : System.ServiceModel.ClientBase<IEntitiesModelService>, IEntitiesModelService {
     private partial class EntitiesModelServiceClientChannel : System.ServiceModel.ClientBase<IEntitiesModelService>.ChannelBase<IEntitiesModelService>, IEntitiesModelService {
         /// <summary>
@@ -805,4 +806,5 @@ public partial class EntitiesModelServiceClient : System.ServiceModel.ClientBase
             return base.BeginInvoke("CreateInsActivity", _args, callback, asyncState);
         }
     }
+}
 }

@@ -1,4 +1,4 @@
-namespace Services
+namespace IxreVio
 {
     public partial class EntitiesModelServiceClient : System.ServiceModel.ClientBase<IEntitiesModelService>, IEntitiesModelService
     {

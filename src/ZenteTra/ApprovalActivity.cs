@@ -339,12 +339,11 @@ namespace ZenteTra
         {
             OrmInspection ormInsp = new OrmInspection(this.Application, this);
             DateTime dt;
-            // The typed date is used when it parses; otherwise the overload without a date is
-            // called.
+            // The typed date is used when it parses; otherwise no approval date is stored.
             if (DateTime.TryParse(txtApproveDate.Text, out dt))
                 ormInsp.Approve(Deficiency.insItemDefID, Deficiency.InspectionID, dt);
             else
-                ormInsp.Approve(Deficiency.insItemDefID, Deficiency.InspectionID);
+                ormInsp.Approve(Deficiency.insItemDefID, Deficiency.InspectionID, null);
         }
 
         void ApproveAll(List<qryApprovalAreasByInspectionID> Deficiencies)
@@ -354,7 +353,7 @@ namespace ZenteTra
             if (DateTime.TryParse(txtApproveDate.Text, out dt))
                 ormInsp.ApproveAll(Deficiencies, InspectionID, dt);
             else
-                ormInsp.ApproveAll(Deficiencies, InspectionID);
+                ormInsp.ApproveAll(Deficiencies, InspectionID, null);
         }
 
         void SetActivityStatus()

@@ -10,7 +10,6 @@ using Android.Widget;
 using Android.Views;
 using Android.Preferences;
 using ZenteTra.Exceptions;
-using ZenteTra.Model;
 using Android.Runtime;
 using ZenteTra.DataModels;
 using ZenteTra.DAL;

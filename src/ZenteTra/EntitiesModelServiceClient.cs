@@ -1,4 +1,4 @@
-namespace ZenteTra {
+namespace IxreVio {
     public partial class EntitiesModelServiceClient : System.ServiceModel.ClientBase<IEntitiesModelService>, IEntitiesModelService {
         
         /// <summary>

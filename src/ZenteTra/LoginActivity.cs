@@ -7,8 +7,6 @@ using Android.Views;
 using ZenteTra.DAL;
 using static Android.Views.View;
 using System.Collections.Generic;
-using ZenteTra.Resources.Object_Model;
-using ZenteTra.Resources.ViewModel;
 
 namespace ZenteTra
 {

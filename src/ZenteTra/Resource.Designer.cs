@@ -1,3 +1,4 @@
+[assembly: global::Android.Runtime.ResourceDesigner("ZenteTra.Resource", IsApplication=true)]
 #pragma warning disable 1591
 
 namespace ZenteTra
@@ -203,6 +204,22 @@ namespace ZenteTra
 			
 			public const int elteza_yellow = 2131099661;
 			
+			public const int EditControlColor = 2131099670;
+			
+			public const int HHI_Dark_Green = 2131099671;
+			
+			public const int RA = 2131099672;
+			
+			public const int RA_Inactive = 2131099673;
+			
+			public const int eltezaGreen = 2131099674;
+			
+			public const int insp_light_grey = 2131099675;
+			
+			public const int theme = 2131099676;
+			
+			public const int tm_primary = 2131099677;
+			
 			static Color()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -266,6 +283,9 @@ namespace ZenteTra
 			// aapt resource value: 0x7f020010
 			public const int tabBackground = 2130837520;
 			
+			// aapt resource value: 0x7f020011
+			public const int tabinactive = 2130837521;
+			
 			static Drawable()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -281,6 +301,8 @@ namespace ZenteTra
 		/// </summary>
 		public partial class Id
 		{
+			public const int UtilitiesListView = 2131165429;
+			
 			public const int btnAccept = 2131165387;
 			
 			public const int btnAddAccommodation = 2131165376;
@@ -290,6 +312,8 @@ namespace ZenteTra
 			public const int btnAddNote = 2131165349;
 			
 			public const int btnAmenities = 2131165411;
+			
+			public const int btnAmenitiesMgr = 2131165430;
 			
 			public const int btnApproval = 2131165227;
 			
@@ -381,6 +405,8 @@ namespace ZenteTra
 			
 			public const int btnUpdate = 2131165203;
 			
+			public const int btnViewPhotos = 2131165431;
+			
 			public const int button_add_response = 2131165296;
 			
 			public const int button_attachment = 2131165291;
@@ -392,6 +418,8 @@ namespace ZenteTra
 			public const int button_send = 2131165292;
 			
 			public const int button_update = 2131165305;
+			
+			public const int checkStatus = 2131165432;
 			
 			public const int checkboxStatus = 2131165216;
 			
@@ -425,6 +453,8 @@ namespace ZenteTra
 			
 			public const int input_subject = 2131165288;
 			
+			public const int insProtoDefID = 2131165433;
+			
 			public const int label_author = 2131165307;
 			
 			public const int label_date = 2131165308;
@@ -439,11 +469,31 @@ namespace ZenteTra
 			
 			public const int label_version = 2131165304;
 			
+			public const int lblAge = 2131165434;
+			
+			public const int lblDefArea = 2131165435;
+			
+			public const int lblDefDate = 2131165436;
+			
+			public const int lblDefDescription = 2131165437;
+			
+			public const int lblDescription = 2131165438;
+			
 			public const int lblHAP = 2131165362;
+			
+			public const int lblMemberNumber = 2131165439;
+			
+			public const int lblName = 2131165440;
 			
 			public const int lblOwnerPhone = 2131165358;
 			
+			public const int lblPaidBy = 2131165441;
+			
 			public const int lblRent = 2131165360;
+			
+			public const int lblSex = 2131165442;
+			
+			public const int lblStatus = 2131165443;
 			
 			public const int lblTenantPhone = 2131165356;
 			
@@ -480,6 +530,8 @@ namespace ZenteTra
 			public const int list_attachments = 2131165310;
 			
 			public const int list_feedback_messages = 2131165298;
+			
+			public const int lvMembersList = 2131165444;
 			
 			public const int radioGroupStatus = 2131165213;
 			
@@ -619,6 +671,8 @@ namespace ZenteTra
 			
 			public const int txtCityLabel = 2131165271;
 			
+			public const int txtCityStateZipCode = 2131165445;
+			
 			public const int txtComment = 2131165219;
 			
 			public const int txtCommentLabel = 2131165218;
@@ -628,6 +682,8 @@ namespace ZenteTra
 			public const int txtDeficiency = 2131165241;
 			
 			public const int txtDeficiencyHeader = 2131165210;
+			
+			public const int txtEndTime = 2131165446;
 			
 			public const int txtEndTimeLabel = 2131165257;
 			
@@ -715,6 +771,8 @@ namespace ZenteTra
 			
 			public const int txtServerAddressLabel = 2131165399;
 			
+			public const int txtSignature = 2131165447;
+			
 			public const int txtSignatureLabel = 2131165198;
 			
 			public const int txtStartTime = 2131165253;
@@ -750,6 +808,8 @@ namespace ZenteTra
 			public const int txtUserName = 2131165336;
 			
 			public const int txtUserNameLabel = 2131165335;
+			
+			public const int txtUtilityType = 2131165448;
 			
 			public const int txtVersion = 2131165348;
 			
@@ -790,6 +850,9 @@ namespace ZenteTra
 			// aapt resource value: 0x7f030000
 			public const int Amenities = 2130903040;
 			
+			// aapt resource value: 0x7f030026
+			public const int AmenitiesView = 2130903078;
+			
 			// aapt resource value: 0x7f030001
 			public const int Approval = 2130903041;
 			
@@ -802,11 +865,20 @@ namespace ZenteTra
 			// aapt resource value: 0x7f030004
 			public const int Areas = 2130903044;
 			
+			// aapt resource value: 0x7f030027
+			public const int AreaSubAreaRow = 2130903079;
+			
 			// aapt resource value: 0x7f030005
 			public const int DeficiencyItem = 2130903045;
 			
+			// aapt resource value: 0x7f030028
+			public const int DeficiencyListViewItem = 2130903080;
+			
 			// aapt resource value: 0x7f030006
 			public const int Details = 2130903046;
+			
+			// aapt resource value: 0x7f030029
+			public const int Details_Form = 2130903081;
 			
 			// aapt resource value: 0x7f030007
 			public const int hockeyapp_activity_expiry_info = 2130903047;
@@ -832,6 +904,9 @@ namespace ZenteTra
 			// aapt resource value: 0x7f03000e
 			public const int HouseholdNotes = 2130903054;
 			
+			// aapt resource value: 0x7f03002a
+			public const int InspectAccommodationTab = 2130903082;
+			
 			// aapt resource value: 0x7f03000f
 			public const int Inspection = 2130903055;
 			
@@ -840,6 +915,36 @@ namespace ZenteTra
 			
 			// aapt resource value: 0x7f030011
 			public const int Inspections = 2130903057;
+			
+			// aapt resource value: 0x7f03002b
+			public const int InspectionsRowView = 2130903083;
+			
+			// aapt resource value: 0x7f03002c
+			public const int InspectNotes = 2130903084;
+			
+			// aapt resource value: 0x7f03002d
+			public const int layout17lst = 2130903085;
+			
+			// aapt resource value: 0x7f03002e
+			public const int layout19 = 2130903086;
+			
+			// aapt resource value: 0x7f03002f
+			public const int layout27 = 2130903087;
+			
+			// aapt resource value: 0x7f030030
+			public const int layout6 = 2130903088;
+			
+			// aapt resource value: 0x7f030031
+			public const int layout7lst = 2130903089;
+			
+			// aapt resource value: 0x7f030032
+			public const int layout9 = 2130903090;
+			
+			// aapt resource value: 0x7f030033
+			public const int ListBoxRow = 2130903091;
+			
+			// aapt resource value: 0x7f030034
+			public const int Login = 2130903092;
 			
 			// aapt resource value: 0x7f030012
 			public const int Logon = 2130903058;
@@ -853,20 +958,35 @@ namespace ZenteTra
 			// aapt resource value: 0x7f030015
 			public const int MediumFontSpinner = 2130903061;
 			
+			// aapt resource value: 0x7f030035
+			public const int my_spinner_text_item = 2130903093;
+			
 			// aapt resource value: 0x7f030016
 			public const int Notes = 2130903062;
+			
+			// aapt resource value: 0x7f030036
+			public const int NotesView = 2130903094;
 			
 			// aapt resource value: 0x7f030017
 			public const int OwnerInfo = 2130903063;
 			
+			// aapt resource value: 0x7f030037
+			public const int PhotoCurrent = 2130903095;
+			
 			// aapt resource value: 0x7f030018
 			public const int PhotoManager = 2130903064;
+			
+			// aapt resource value: 0x7f030038
+			public const int PhotoPrevious = 2130903096;
 			
 			// aapt resource value: 0x7f030019
 			public const int PhotoTabCurrent = 2130903065;
 			
 			// aapt resource value: 0x7f03001a
 			public const int PhotoTabPrevious = 2130903066;
+			
+			// aapt resource value: 0x7f030039
+			public const int PhotoTabs = 2130903097;
 			
 			// aapt resource value: 0x7f03001b
 			public const int ReasonableAccomodation = 2130903067;
@@ -877,14 +997,32 @@ namespace ZenteTra
 			// aapt resource value: 0x7f03001d
 			public const int Settings = 2130903069;
 			
+			// aapt resource value: 0x7f03003a
+			public const int SettingsTab = 2130903098;
+			
 			// aapt resource value: 0x7f03001e
 			public const int Signature = 2130903070;
 			
 			// aapt resource value: 0x7f03001f
 			public const int SimpleExpandableListItem2Line = 2130903071;
 			
+			// aapt resource value: 0x7f03003b
+			public const int SpinnerItem = 2130903099;
+			
+			// aapt resource value: 0x7f03003c
+			public const int SpinnerLayout = 2130903100;
+			
+			// aapt resource value: 0x7f03003d
+			public const int SpinnerStyle = 2130903101;
+			
+			// aapt resource value: 0x7f03003e
+			public const int SpinnerText = 2130903102;
+			
 			// aapt resource value: 0x7f030020
 			public const int SubAreaItem = 2130903072;
+			
+			// aapt resource value: 0x7f03003f
+			public const int SubAreaListRow = 2130903103;
 			
 			// aapt resource value: 0x7f030021
 			public const int Sync = 2130903073;

@@ -135,9 +135,9 @@ namespace ZenteTra
 
             TextView txtSubName = (TextView)view.FindViewById(Resource.Id.txtSubAreaName);
             txtSubName.SetText((string)((IDictionary<string, object>)child)[NAME], TextView.BufferType.Normal);
-            TextView txtSubStatus = (TextView)view.FindViewById(Resource.Id.txtStatus);
+            TextView txtSubStatus = (TextView)view.FindViewById(Resource.Id.txtSubAreaStatus);
             txtSubStatus.SetText((string)((IDictionary<string, object>)child)[STATUS], TextView.BufferType.Normal);
-            TextView txtSubId = (TextView)view.FindViewById(Resource.Id.txtAreaNodeID);
+            TextView txtSubId = (TextView)view.FindViewById(Resource.Id.insProtoDefID);
             // The id must be stored as a string; a numeric value fails the cast.
             txtSubId.SetText((string)((IDictionary<string, object>)child)[ID], TextView.BufferType.Normal);
 

@@ -9,7 +9,6 @@ using Android.Views;
 using Android.Widget;
 
 using ZenteTra.DAL;
-using SynchApp;
 using ZenteTra.DataModels;
 using ZenteTra.SyncService;
 using Android.Content.PM;

@@ -78,7 +78,7 @@ namespace ZenteTra
 			btnGetUsers = FindViewById<Button>(Resource.Id.btnGetUsers);
 			btnGetInsProtoDefs = FindViewById<Button>(Resource.Id.btnGetInsProtoDefs);
 			btnSaveServer = FindViewById<Button>(Resource.Id.btnSaveServer);
-			spinDaysToSync = FindViewById<Spinner>(Resource.Id.spinDaysToCheck);
+			spinDaysToSync = FindViewById<Spinner>(Resource.Id.spinDaysToSync);
 			
 			PopulateDaysToSyncSpinner();
 			

@@ -71,7 +71,7 @@ namespace ZenteTra
             // The photos button is wired but always hidden here.
             btnUnitPhotos.Visibility = ViewStates.Invisible;
 
-            using (var db = new SQLite.SQLiteConnection(((ZenteTraApplication)Application).OrmRepository.DatabasePath, true, null))
+            using (var db = new SQLite.SQLiteConnection(((ZenteTraApplication)Application).OrmRepository.DatabasePath, true))
             {
                 // Settings row 1 controls the amenities button; only the value "1" shows it, and
                 // Get throws if the row is missing.

@@ -11,7 +11,7 @@ namespace ZenteTra.DAL
     public class BaseTableRepository
     {
         protected const string DATABASE_NAME = "ZenteTra.db3";
-        protected string UPDATE_CASE;
+        protected static string UPDATE_CASE;
         protected Activity m_Activity;
 
         public string UserName { get; set; }

@@ -9,8 +9,6 @@ using System.Diagnostics;
 using System.Linq;
 using System.Text;
 using ZenteTra.DataModels;
-using ZenteTra.Droid;
-using ZenteTra.Utils;
 
 namespace ZenteTra.DAL
 {

@@ -9,7 +9,6 @@ using Java.IO;
 using Android.OS;
 using Android.Util;
 using Android.Net;
-using ZenteTra.AppCode;
 using ZenteTra.DataModels;
 using Android.Provider;
 using Java.Nio;

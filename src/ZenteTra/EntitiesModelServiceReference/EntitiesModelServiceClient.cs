@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace ZenteTra.EntitiesModelServiceReference {
+namespace IxreVio {
     public partial class EntitiesModelServiceClient : System.ServiceModel.ClientBase<IEntitiesModelService>, IEntitiesModelService {
         
         private partial class EntitiesModelServiceClientChannel : System.ServiceModel.ClientBase<IEntitiesModelService>.ChannelBase<IEntitiesModelService>, IEntitiesModelService {

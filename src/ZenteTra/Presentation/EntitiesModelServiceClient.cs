@@ -1,11 +1,9 @@
 #pragma warning disable 1591
 
-namespace ZenteTra.Presentation {
+namespace IxreVio {
     using System;
     
     
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class EntitiesModelServiceClient : System.ServiceModel.ClientBase<IEntitiesModelService>, IEntitiesModelService {
         /// <summary>
         /// These explicit Begin/End members are the channel's own asynchronous pair. The Advanced

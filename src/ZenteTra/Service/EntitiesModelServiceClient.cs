@@ -4,7 +4,7 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using IxreVio.Dto;
 
-namespace ZenteTra.Service {
+namespace IxreVio {
     public partial class EntitiesModelServiceClient : System.ServiceModel.ClientBase<IEntitiesModelService>, IEntitiesModelService {
         
         /// <summary>

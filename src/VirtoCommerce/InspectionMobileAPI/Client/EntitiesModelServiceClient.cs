@@ -1,12 +1,9 @@
-namespace VirtoCommerce.InspectionMobileAPI.Client
+namespace IxreVio
 {
   using System.Diagnostics;
   using System.Net.Security;
   using System.ServiceModel;
-  using ZenteTra.Models;
 
-  [System.Diagnostics.DebuggerStepThroughAttribute()]
-  [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
   public partial class EntitiesModelServiceClient : System.ServiceModel.ClientBase<IEntitiesModelService>, IEntitiesModelService
   {
         private System.ServiceModel.ClientBase<IEntitiesModelService>.BeginOperationDelegate onBeginReadInsPicturesPagedDelegate;
