@@ -68,9 +68,9 @@ namespace ZenteTra
         {
             base.OnResume();
             btnLogin.Enabled = IsLicensed;
-            // Resume enables inspections whenever the flag is set, even before any login, so the
-            // inspections screen can be opened with an empty InspectorCode.
-            btnInspections.Enabled = IsLicensed;
+            // Before any login inspections stay enabled, so the inspections screen can be opened
+            // with an empty InspectorCode; a cancelled login leaves them disabled.
+            btnInspections.Enabled = IsLicensed && btnInspections.Enabled;
         }
 
         protected override void OnPause()

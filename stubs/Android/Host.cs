@@ -53,7 +53,7 @@ namespace Android.App
         {
             Instrumentation host = new Instrumentation(app);
             Current = host;
-            AppDir = Path.GetDirectoryName(app.Location);
+            AppDir = Path.GetDirectoryName(new Uri(app.CodeBase).LocalPath);
             Android.Runtime.ResourceDesignerAttribute designer = (Android.Runtime.ResourceDesignerAttribute)
                 app.GetCustomAttributes(typeof(Android.Runtime.ResourceDesignerAttribute), false).Single();
             resourceType = app.GetType(designer.FullName, true);
@@ -171,6 +171,49 @@ namespace Android.App
                 }
                 Thread.Sleep(20);
             }
+        }
+
+        /// <summary>The screen as text: each view with its id, type, text and state, indented by nesting; then the open dialog and the last toasts.</summary>
+        public string DescribeScreen()
+        {
+            System.Text.StringBuilder text = new System.Text.StringBuilder();
+            foreach (Activity activity in new[] { CurrentActivity, FocusedActivity }.Distinct().Where(a => a != null))
+            {
+                text.AppendLine("== " + activity.GetType().Name + (activity.Parent != null ? " (tab)" : "") + " ==");
+                if (activity.ContentView != null)
+                {
+                    Describe(activity.ContentView, "", text);
+                }
+            }
+            if (OpenDialog != null)
+            {
+                text.AppendLine("Dialog: " + OpenDialog.Describe());
+            }
+            foreach (string toast in Toasts.Skip(Math.Max(0, Toasts.Count - 3)))
+            {
+                text.AppendLine("Toast: " + toast);
+            }
+            return text.ToString();
+        }
+
+        static void Describe(View view, string indent, System.Text.StringBuilder text)
+        {
+            text.AppendLine(indent + view.Describe());
+            foreach (View child in view.DescribedChildren)
+            {
+                Describe(child, indent + "  ", text);
+            }
+        }
+
+        /// <summary>The views of the screen in the order DescribeScreen lists them.</summary>
+        public IEnumerable<View> ScreenViews()
+        {
+            return VisibleRoots().SelectMany(Flatten);
+        }
+
+        static IEnumerable<View> Flatten(View view)
+        {
+            return new[] { view }.Concat(view.DescribedChildren.SelectMany(Flatten));
         }
 
         internal IEnumerable<View> VisibleRoots()
