@@ -401,30 +401,29 @@ namespace ZenteTra.DAL
         }
 
         /// <summary>
-        /// Marks the inspection's records dirty for upload. It changes only TableStatus;
-        /// TableUpdate is left as it is.
+        /// Marks the inspection's records saved, which puts them in the upload queue. It changes
+        /// only TableStatus; TableUpdate is left as it is.
         /// </summary>
         public void Save(Int64 InspectionID)
         {
-            //Insted of doing a full dirty just make the saved records dirty.
             try
             {
                 using (SQLiteConnection conn = new SQLiteConnection(dbPath))
                 {
                     string sql;
-                    sql = "UPDATE Inspection SET TableStatus = " + ((int)TableStatusType.Dirty).ToString() + " WHERE InspectionID=" + InspectionID.ToString();
+                    sql = "UPDATE Inspection SET TableStatus = " + ((int)TableStatusType.Saved).ToString() + " WHERE InspectionID=" + InspectionID.ToString();
                     conn.Execute(sql);
-                    sql = "UPDATE insActivity SET TableStatus = " + ((int)TableStatusType.Dirty).ToString() + " WHERE InspectionID=" + InspectionID.ToString();
+                    sql = "UPDATE insActivity SET TableStatus = " + ((int)TableStatusType.Saved).ToString() + " WHERE InspectionID=" + InspectionID.ToString();
                     conn.Execute(sql);
-                    sql = "UPDATE insArea SET TableStatus = " + ((int)TableStatusType.Dirty).ToString() + " WHERE InspectionID=" + InspectionID.ToString();
+                    sql = "UPDATE insArea SET TableStatus = " + ((int)TableStatusType.Saved).ToString() + " WHERE InspectionID=" + InspectionID.ToString();
                     conn.Execute(sql);
-                    sql = "UPDATE insItemDef SET TableStatus = " + ((int)TableStatusType.Dirty).ToString() + " WHERE InspectionID=" + InspectionID.ToString();
+                    sql = "UPDATE insItemDef SET TableStatus = " + ((int)TableStatusType.Saved).ToString() + " WHERE InspectionID=" + InspectionID.ToString();
                     conn.Execute(sql);
-                    sql = "UPDATE insNote SET TableStatus = " + ((int)TableStatusType.Dirty).ToString() + " WHERE InspectionID=" + InspectionID.ToString();
+                    sql = "UPDATE insNote SET TableStatus = " + ((int)TableStatusType.Saved).ToString() + " WHERE InspectionID=" + InspectionID.ToString();
                     conn.Execute(sql);
                     // insItem is filtered through insArea, joined to Inspection, to find the items
                     // of this inspection.
-                    sql = "UPDATE insItem SET TableStatus = " + ((int)TableStatusType.Dirty).ToString() +
+                    sql = "UPDATE insItem SET TableStatus = " + ((int)TableStatusType.Saved).ToString() +
                                        " WHERE insItem.insAreaID in (SELECT insAreaID " +
                                                                    "    FROM insArea as ia join Inspection as i on ia.InspectionID=i.InspectionID" +
                                                                    "    WHERE i.InspectionID=" + InspectionID.ToString() + ")";
@@ -436,11 +435,11 @@ namespace ZenteTra.DAL
                     // below then skips the rest of the flagging.
                     if (conn.Get<ApplicationSettings>(1).Value == "1")
                     {
-                        sql = "UPDATE insAmenity SET TableStatus = " + ((int)TableStatusType.Dirty).ToString() + " WHERE InspectionID=" + InspectionID.ToString();
+                        sql = "UPDATE insAmenity SET TableStatus = " + ((int)TableStatusType.Saved).ToString() + " WHERE InspectionID=" + InspectionID.ToString();
                         conn.Execute(sql);
-                        sql = "UPDATE insReasonableAccomodation SET TableStatus = " + ((int)TableStatusType.Dirty).ToString() + " WHERE InspectionID=" + InspectionID.ToString();
+                        sql = "UPDATE insReasonableAccomodation SET TableStatus = " + ((int)TableStatusType.Saved).ToString() + " WHERE InspectionID=" + InspectionID.ToString();
                         conn.Execute(sql);
-                        sql = "UPDATE insRANote SET TableStatus = " + ((int)TableStatusType.Dirty).ToString() + " WHERE InspectionID=" + InspectionID.ToString();
+                        sql = "UPDATE insRANote SET TableStatus = " + ((int)TableStatusType.Saved).ToString() + " WHERE InspectionID=" + InspectionID.ToString();
                         conn.Execute(sql);
                     }
                 }

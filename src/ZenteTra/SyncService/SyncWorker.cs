@@ -292,9 +292,9 @@ namespace ZenteTra.SyncService
                         m_UploadMethods[i].Invoke();
                         RaiseSyncEvent(m_UploadEventMessages[i + 1] + m_RecordCount);
                         Breathe();
-                        // Stores the index of the step that just finished; a resume after a pause
-                        // starts the loop at this index.
-                        m_UploadMethodIndex = i;
+                        // Stores the index of the next step; a resume after a pause starts the
+                        // loop there.
+                        m_UploadMethodIndex = i + 1;
                     }
                     catch (Exception ex)
                     {
@@ -305,8 +305,8 @@ namespace ZenteTra.SyncService
                 }
 
                 // The download phase runs on the same worker thread right after the uploads,
-                // unless a step or StopSync set m_Stop.
-                if (!m_Stop) StartDownload();
+                // unless a step or StopSync set m_Stop, or PauseSync ended the uploads early.
+                if (!m_Stop && !m_Pause) StartDownload();
             }
             catch (Exception ex)
             {
@@ -1327,8 +1327,8 @@ namespace ZenteTra.SyncService
             m_Pause = false;
             m_Stop = false;
 
-            // Same pause and resume rule as StartUpload: a resume restarts at the index of the
-            // last finished step.
+            // Same pause and resume rule as StartUpload: a resume restarts at the step after the
+            // last finished one.
             int iStart = m_DownloadMethodIndex;
             RaiseSyncEvent(m_DownloadEventMessages[0]);
             for (int i = iStart; i < m_DownloadMethods.Count; i++)
@@ -1350,7 +1350,7 @@ namespace ZenteTra.SyncService
                     // two lists in PopulateDownloadMethods must stay parallel.
                     RaiseSyncEvent(m_DownloadEventMessages[i + 1] + m_RecordCount);
                     Breathe();
-                    m_DownloadMethodIndex = i;
+                    m_DownloadMethodIndex = i + 1;
                 }
                 catch (Exception ex)
                 {
@@ -1604,6 +1604,7 @@ namespace ZenteTra.SyncService
 
                 InspectionDto[] tmpI = null;
                 List<Inspection> inspections = new List<Inspection>();
+                int inserted = 0;
                 
                 int recordsCount = 0;
                 bool emptyTableFlag = false;
@@ -1668,9 +1669,10 @@ namespace ZenteTra.SyncService
                             }
                             using (var db = new SQLiteConnection(m_DatabasePath, SQLiteOpenFlags.ReadWrite | SQLiteOpenFlags.Create | SQLiteOpenFlags.FullMutex))
                             {
-                                // The list holds every page collected so far, not just this one,
-                                // and it is inserted in one transaction.
-                                db.InsertAll(inspections, true);
+                                // Only the rows this page added to the list are inserted, in one
+                                // transaction.
+                                db.InsertAll(inspections.Skip(inserted), true);
+                                inserted = inspections.Count;
                             }
 
                             // Extra unit details are fetched for this page only and written to the
@@ -1702,7 +1704,7 @@ namespace ZenteTra.SyncService
                     if (recordsCount != myCount)
                     {
                         // Failed data check, go through again
-                        RaiseSyncEvent(@"Inspection Activities table re-downloading");
+                        RaiseSyncEvent(@"Inspections table re-downloading");
                     }
                     else
                     {
@@ -2642,8 +2644,8 @@ namespace ZenteTra.SyncService
             }
             catch (Exception ex)
             {
-                HockeyApp.Android.Metrics.MetricsManager.TrackEvent("StartDownloadInspectorsFailed");
-                HandleException(InspectorCode, "StartDownloadInspectors", ex);
+                HockeyApp.Android.Metrics.MetricsManager.TrackEvent("StartDownloadUnitUtilitiesFailed");
+                HandleException(InspectorCode, "StartDownloadUnitUtilities", ex);
             }
         }
 
@@ -2679,8 +2681,8 @@ namespace ZenteTra.SyncService
             }
             catch (Exception ex)
             {
-                HockeyApp.Android.Metrics.MetricsManager.TrackEvent("StartDownloadInspectorsFailed");
-                HandleException(InspectorCode, "StartDownloadInspectors", ex);
+                HockeyApp.Android.Metrics.MetricsManager.TrackEvent("StartDownloadHouseholdMembersFailed");
+                HandleException(InspectorCode, "StartDownloadHouseholdMembers", ex);
             }
         }
 
