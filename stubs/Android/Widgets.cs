@@ -607,6 +607,15 @@ namespace Android.Widget
             Instrumentation.Current.Post(NotifySelection);
         }
 
+        /// <summary>A spinner whose adapter was empty selects its first item once items arrive.</summary>
+        internal override void Layout()
+        {
+            if (selected < 0 && Count > 0)
+            {
+                Select(0);
+            }
+        }
+
         void NotifySelection()
         {
             if (selected == notified)
