@@ -104,6 +104,13 @@ namespace Launcher
                         {
                             throw new InvalidOperationException(words[1] + " is disabled");
                         }
+                        for (View shown = view; shown != null; shown = shown.Parent)
+                        {
+                            if (shown.Visibility != ViewStates.Visible)
+                            {
+                                throw new InvalidOperationException(words[1] + " is not shown");
+                            }
+                        }
                         view.RequestFocus();
                         view.PerformClick();
                         break;

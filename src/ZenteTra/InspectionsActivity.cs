@@ -260,12 +260,14 @@ namespace ZenteTra
             TextView txtScheduledDate = view.FindViewById(Resource.Id.txtScheduledDate) as TextView;
 
             ImageButton btnSaveInspection = view.FindViewById<ImageButton>(Resource.Id.btnSaveInspection);
-            // Reused rows gain one more handler each time they are bound, so a single tap can
-            // raise the event several times. The Tag always holds the current row's ID.
+            // A reused row already has the handler; it is taken off first so that a tap raises the
+            // event once. The Tag always holds the current row's ID.
+            btnSaveInspection.Click -= btnSaveInspection_Click;
             btnSaveInspection.Click += btnSaveInspection_Click;
             btnSaveInspection.Tag = insp.InspectionID;
 
             ImageButton btnDiscardInspection = view.FindViewById<ImageButton>(Resource.Id.btnDiscardInspection);
+            btnDiscardInspection.Click -= btnDiscardInspection_Click;
             btnDiscardInspection.Click += btnDiscardInspection_Click;
             btnDiscardInspection.Tag = insp.InspectionID;
 

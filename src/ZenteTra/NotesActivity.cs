@@ -133,10 +133,11 @@ namespace ZenteTra
 			{
 				m_OrmInsNote.InsNoteDelete(m_NoteID, InspectionID);
 				ClearNotesControls();
-				// After the delete, m_NoteID still holds the removed ID, so the next note is
-				// looked up from that position. If none follows, LoadNote leaves the cleared
-				// fields in place with today's date.
-				LoadNote(m_OrmInsNote.InsNoteNext(m_NoteID, InspectionID));
+				// The next note is looked up from the removed ID. If none follows, LoadNote
+				// leaves the cleared fields in place with today's date, as a new note (ID 0).
+				int deletedID = m_NoteID;
+				m_NoteID = 0;
+				LoadNote(m_OrmInsNote.InsNoteNext(deletedID, InspectionID));
 			}
 
 			btnDeleteNote.Enabled = true;

@@ -607,6 +607,16 @@ namespace Android.Widget
             Instrumentation.Current.Post(NotifySelection);
         }
 
+        /// <summary>After items are added to or removed from the adapter, the layout selects the first item or the last one left, as Android's does.</summary>
+        internal override void Layout()
+        {
+            if ((selected < 0 && Count > 0) || selected >= Count)
+            {
+                selected = Count == 0 ? InvalidPosition : Math.Max(0, Math.Min(selected, Count - 1));
+                Instrumentation.Current.Post(NotifySelection);
+            }
+        }
+
         void NotifySelection()
         {
             if (selected == notified)

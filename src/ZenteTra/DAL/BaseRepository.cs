@@ -156,6 +156,15 @@ namespace ZenteTra.DAL
 
 
         }
+        /// <summary>
+        /// A date as shown on screen, turned into the ticks its DateTime column holds; null when the
+        /// text is not a date.
+        /// </summary>
+        public static string DateTicks(string Date)
+        {
+            DateTime value;
+            return DateTime.TryParse(Date, out value) ? value.Ticks.ToString() : null;
+        }
         public static string DeNullDate(DateTime? Expression)
         {
             if (Expression == null)

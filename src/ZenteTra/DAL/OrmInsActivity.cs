@@ -46,7 +46,7 @@ namespace ZenteTra.DAL
                 // NULL. The seven "?" slots are bound at Execute, in the order status, subtype,
                 // scheduledate, scheduletime, initDate, initTime, endtime.
                 string x = "update InsActivity set [status] = ?,subtype = ?,scheduledate = ?,scheduletime = ?,initDate = ?,initTime = ?,followdate = {0},endtime = ?,TableStatus = {1},TableUpdate={2} where insActivityID = {3}";
-                x = string.Format(x, Utility.AddQuotesOrMakeNull(FollowDate),
+                x = string.Format(x, Utility.AddQuotesOrMakeNull(Utility.DateTicks(FollowDate)),
                                      BaseTableRepository.DIRTY,
                                      BaseTableRepository.UPDATE_CASE,
                                      insActivityID);
@@ -54,13 +54,14 @@ namespace ZenteTra.DAL
                 //Define the DB to be used by the Object Mapper
                 using (SQLiteConnection conn = new SQLiteConnection(dbPath))
                 {
-                    // Null arguments are stored as "", not NULL. The argument order must match the
+                    // Dates are stored as ticks, as their columns are read; a blank date is NULL.
+                    // Other null arguments are stored as "". The argument order must match the
                     // "?" order above.
                     conn.Execute(x, InsStatus ?? "",
                                     InspectionType ?? "",
-                                    ScheduleDate ?? "",
+                                    Utility.DateTicks(ScheduleDate),
                                     ScheduleTime ?? "",
-                                    InitDate ?? "",
+                                    Utility.DateTicks(InitDate),
                                     InitTime ?? "",
                                     EndTime ?? "");
                 }
@@ -114,13 +115,12 @@ namespace ZenteTra.DAL
             {
                 using (SQLiteConnection conn = new SQLiteConnection(dbPath))
                 {
-                    // Dates are stored as text. ToShortDateString follows the device culture, so
-                    // the stored format can differ between devices. The time is 24-hour, for
-                    // example "14:05".
+                    // The date is stored as ticks, as the column is read. The time is 24-hour
+                    // text, for example "14:05".
                     string x = "update InsActivity set initDate = '{0}',initTime = '{1}',TableStatus = {2},TableUpdate={3} where insActivityID = {4}";
                     // DateTime.Now is read twice, so a call made right at midnight can pair one
                     // day's date with the next day's time.
-                    x = string.Format(x, DateTime.Now.ToShortDateString(),
+                    x = string.Format(x, DateTime.Now.Date.Ticks,
                                          DateTime.Now.ToString("HH:mm"),
                                          BaseTableRepository.DIRTY,
                                          BaseTableRepository.UPDATE_CASE,

@@ -27,7 +27,7 @@ namespace ZenteTra.DAL
 
                 sql = string.Format(sql, InspectionID);
 
-                using (var connection = new SQLite.SQLiteConnection(dbPath, false))
+                using (var connection = new SQLite.SQLiteConnection(dbPath, true))
                 {
                     return connection.Query<insNote>(sql);
                 }
@@ -47,7 +47,7 @@ namespace ZenteTra.DAL
 
                 sql = string.Format(sql, InspectionID, InsNoteID);
 
-                using (var connection = new SQLite.SQLiteConnection(dbPath, false))
+                using (var connection = new SQLite.SQLiteConnection(dbPath, true))
                 {
                     return connection.Query<insNote>(sql);
                 }
@@ -67,7 +67,7 @@ namespace ZenteTra.DAL
 
                 sql = string.Format(sql, InspectionID, InsNoteID);
 
-                using (var connection = new SQLite.SQLiteConnection(dbPath, false))
+                using (var connection = new SQLite.SQLiteConnection(dbPath, true))
                 {
                     return connection.Query<insNote>(sql);
                 }
@@ -87,7 +87,7 @@ namespace ZenteTra.DAL
 
                 sql = string.Format(sql, InspectionID);
 
-                using (var connection = new SQLite.SQLiteConnection(dbPath, false))
+                using (var connection = new SQLite.SQLiteConnection(dbPath, true))
                 {
                     return connection.Query<insNote>(sql);
                 }
@@ -109,7 +109,7 @@ namespace ZenteTra.DAL
 
             try
             {
-                using (var connection = new SQLite.SQLiteConnection(dbPath, false))
+                using (var connection = new SQLite.SQLiteConnection(dbPath, true))
                 {
                     string sql = @"SELECT * from insNote ORDER BY insNoteID DESC LIMIT 1";
                     List<insNote> lastNote = connection.Query<insNote>(sql);
@@ -147,11 +147,11 @@ namespace ZenteTra.DAL
                 string sql = @"update InsNote set NoteDate = '{0}',Remark = '{1}',Memo = '{2}',Inspector = '{3}',InspectionID = {4},PrintOnLL = {5},PrintOnTnt = {6},TableStatus = {7},TableUpdate={8} where InsNoteID = {9}";
 
                 // Remark and Memo are not null-checked, so a null value throws here, ends up in
-                // the handler, and nothing is written. NoteDate is formatted with the current
-                // culture's default format. The booleans are written as 0 or 1.
-                sql = string.Format(sql, NoteDate, Remark.Replace("'", "''"), Memo.Replace("'", "''"), (InspectorCode ?? "").Replace("'", "''"), InspectionID, Convert.ToInt32(LandlordLetter), Convert.ToInt32(TenantLetter), BaseTableRepository.DIRTY, BaseTableRepository.UPDATE_CASE, InsNoteID);
+                // the handler, and nothing is written. NoteDate is written as ticks, as the column
+                // is read. The booleans are written as 0 or 1.
+                sql = string.Format(sql, NoteDate.Ticks, Remark.Replace("'", "''"), Memo.Replace("'", "''"), (InspectorCode ?? "").Replace("'", "''"), InspectionID, Convert.ToInt32(LandlordLetter), Convert.ToInt32(TenantLetter), BaseTableRepository.DIRTY, BaseTableRepository.UPDATE_CASE, InsNoteID);
 
-                using (var connection = new SQLite.SQLiteConnection(dbPath, false))
+                using (var connection = new SQLite.SQLiteConnection(dbPath, true))
                 {
                     connection.Execute(sql);
                 }
