@@ -607,12 +607,13 @@ namespace Android.Widget
             Instrumentation.Current.Post(NotifySelection);
         }
 
-        /// <summary>A spinner whose adapter was empty selects its first item once items arrive.</summary>
+        /// <summary>After items are added to or removed from the adapter, the layout selects the first item or the last one left, as Android's does.</summary>
         internal override void Layout()
         {
-            if (selected < 0 && Count > 0)
+            if ((selected < 0 && Count > 0) || selected >= Count)
             {
-                Select(0);
+                selected = Count == 0 ? InvalidPosition : Math.Max(0, Math.Min(selected, Count - 1));
+                Instrumentation.Current.Post(NotifySelection);
             }
         }
 
