@@ -284,16 +284,24 @@ namespace InspectionServer
             }
         }
 
-        /// <summary>A note with a known NoteID replaces that note; any other gets a new NoteID.</summary>
+        /// <summary>
+        /// A note with a known NoteID is an edit: its subject, detail and flags change. Any other
+        /// note is new and gets a NoteID; its household is the accommodation's when not sent.
+        /// </summary>
         public void InsertInsRANotes(NoteDTO[] InsRANotes)
         {
             foreach (var sent in Sent(InsRANotes))
             {
-                int known = sent.NoteIDSpecified && sent.NoteID != 0 ? s.RANotes.FindIndex(x => x.NoteID == sent.NoteID) : -1;
-                if (known >= 0)
+                NoteDTO known = sent.NoteIDSpecified && sent.NoteID != 0 ? s.RANotes.Find(x => x.NoteID == sent.NoteID) : null;
+                if (known != null)
                 {
-                    s.RANotes[known] = sent;
+                    Update(known, sent, "NoteSubject", "NoteDetail", "InspectionImport", "WorkOrderImport");
                     continue;
+                }
+                if (sent.HouseholdID == 0)
+                {
+                    var accommodation = s.Accommodations.Find(x => x.HouseholdReasonableAccommodationID == sent.HouseholdReasonableAccommodationID);
+                    if (accommodation != null) sent.HouseholdID = accommodation.HouseholdID;
                 }
                 sent.NoteID = Math.Max(Store.NextId(s.RANotes, x => x.NoteID), Store.NextId(s.HouseholdNotes, x => x.NoteID));
                 sent.NoteIDSpecified = true;
@@ -407,8 +415,7 @@ namespace InspectionServer
 
         static string KeyOf(object row)
         {
-            PropertyInfo key = row.GetType().GetProperties()
-                .FirstOrDefault(p => p.Name.EndsWith("ID", StringComparison.Ordinal) && p.Name == row.GetType().Name.Replace("Dto", "ID"));
+            PropertyInfo key = row.GetType().GetProperty(row.GetType().Name.Replace("Dto", "ID"));   // InsAreaDto: InsAreaID
             return key == null ? row.GetType().Name : key.Name + "=" + key.GetValue(row);
         }
     }

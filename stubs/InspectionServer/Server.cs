@@ -54,9 +54,10 @@ namespace InspectionServer
         {
             if (listener != null) throw new InvalidOperationException("The server is already started.");
             if (!prefix.EndsWith("/", StringComparison.Ordinal)) prefix += "/";
-            listener = new HttpListener();
-            listener.Prefixes.Add(prefix);
-            listener.Start();
+            var l = new HttpListener();
+            l.Prefixes.Add(prefix);
+            l.Start();
+            listener = l;
             Prefix = prefix;
             acceptThread = new Thread(AcceptLoop) { IsBackground = true, Name = "InspectionServer" };
             acceptThread.Start();
@@ -68,7 +69,7 @@ namespace InspectionServer
             listener = null;
             if (l != null)
             {
-                try { l.Stop(); l.Close(); } catch (ObjectDisposedException) { }
+                try { l.Stop(); l.Close(); } catch (Exception) { }
             }
         }
 
@@ -183,23 +184,34 @@ namespace InspectionServer
                     if (opName == null || !byName.TryGetValue(opName, out op))
                         throw new SoapFault("soap:Client", "Unknown operation: " + (opName ?? "(none)"));
 
-                    object[] args = reader.NodeType == XmlNodeType.Element
-                        ? (object[])op.RequestSerializer.Deserialize(reader)
-                        : new object[op.RequestLength];
+                    object[] args = new object[op.RequestLength];
+                    if (reader.NodeType == XmlNodeType.Element)
+                    {
+                        try
+                        {
+                            args = (object[])op.RequestSerializer.Deserialize(reader);
+                        }
+                        catch (InvalidOperationException e)
+                        {
+                            throw new SoapFault("soap:Client", "Cannot read the " + opName + " request: "
+                                + e.Message + (e.InnerException != null ? " " + e.InnerException.Message : ""));
+                        }
+                    }
                     object result;
-                    lock (Store)
+                    byte[] answer;
+                    lock (Store)    // the answer holds the store's rows: write it before they can change
                     {
                         result = op.Invoke(operations, args);
+                        object[] results = op.Results(result);
+                        answer = Envelope(w => op.ResponseSerializer.Serialize(w, results));
                     }
-                    object[] results = op.Results(result);
                     WriteLog(opName + " user=" + user + op.DescribeArgs(args) + " -> " + Describe(result, args));
-                    WriteEnvelope(response, 200, w => op.ResponseSerializer.Serialize(w, results));
+                    Send(response, 200, answer);
                 }
             }
             catch (Exception e)
             {
                 while (e is TargetInvocationException && e.InnerException != null) e = e.InnerException;
-                if (e is InvalidOperationException && e.InnerException != null && !(e is SoapFault)) e = e.InnerException;
                 var fault = e as SoapFault;
                 string code = fault != null ? fault.Code : (e is XmlException ? "soap:Client" : "soap:Server");
                 WriteLog((opName ?? "?") + " user=" + user + " -> fault: " + e.Message);
@@ -212,8 +224,8 @@ namespace InspectionServer
             var array = result as Array;
             if (array != null) return array.Length + " rows";
             if (result != null) return result.ToString();
-            int sent = args.OfType<Array>().Sum(a => a.Length);
-            return "ok, " + sent + " rows received";
+            var arrays = args.OfType<Array>().ToList();
+            return arrays.Count == 0 ? "ok" : "ok, " + arrays.Sum(a => a.Length) + " rows received";
         }
 
         static string ActionName(string soapAction)
@@ -238,16 +250,17 @@ namespace InspectionServer
 
         static void WriteFault(HttpListenerResponse response, string code, string message)
         {
-            WriteEnvelope(response, 500, w =>
+            Send(response, 500, Envelope(w =>
             {
                 w.WriteStartElement("soap", "Fault", SoapNs);
                 w.WriteElementString("faultcode", code);
                 w.WriteElementString("faultstring", message);
+                w.WriteElementString("detail", "");     // the Body was not processed (SOAP 1.1, 4.4)
                 w.WriteEndElement();
-            });
+            }));
         }
 
-        static void WriteEnvelope(HttpListenerResponse response, int status, Action<XmlWriter> body)
+        static byte[] Envelope(Action<XmlWriter> body)
         {
             var ms = new MemoryStream();
             using (XmlWriter w = XmlWriter.Create(ms, new XmlWriterSettings { Encoding = new UTF8Encoding(false) }))
@@ -261,11 +274,15 @@ namespace InspectionServer
                 w.WriteEndElement();
                 w.WriteEndElement();
             }
+            return ms.ToArray();
+        }
+
+        static void Send(HttpListenerResponse response, int status, byte[] soap)
+        {
             response.StatusCode = status;
             response.ContentType = "text/xml; charset=utf-8";
-            byte[] bytes = ms.ToArray();
-            response.ContentLength64 = bytes.Length;
-            response.OutputStream.Write(bytes, 0, bytes.Length);
+            response.ContentLength64 = soap.Length;
+            response.OutputStream.Write(soap, 0, soap.Length);
         }
 
         static void WriteText(HttpListenerResponse response, int status, string text)

@@ -2357,8 +2357,6 @@ namespace ZenteTra.EltezaService {
         
         private bool newRequestField;
         
-        private bool newRequestFieldSpecified;
-        
         private long reasonableAccommodationTypeIDField;
         
         private bool reasonableAccommodationTypeIDFieldSpecified;
@@ -2474,16 +2472,6 @@ namespace ZenteTra.EltezaService {
             }
             set {
                 this.newRequestField = value;
-            }
-        }
-        
-        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool NewRequestSpecified {
-            get {
-                return this.newRequestFieldSpecified;
-            }
-            set {
-                this.newRequestFieldSpecified = value;
             }
         }
         
