@@ -191,19 +191,19 @@ namespace Android.Graphics
         }
     }
 
-    /// <summary>The device's camera app: takes a picture (a drawn test card with the time) into a JPEG file.</summary>
+    /// <summary>The device's camera app: takes a 3-megapixel picture (a drawn test card with the time) into a JPEG file.</summary>
     internal static class Camera
     {
         internal static void TakePicture(string path)
         {
             Directory.CreateDirectory(System.IO.Path.GetDirectoryName(path));
-            using (System.Drawing.Bitmap image = new System.Drawing.Bitmap(640, 480))
+            using (System.Drawing.Bitmap image = new System.Drawing.Bitmap(2048, 1536))
             using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(image))
             {
                 g.Clear(System.Drawing.Color.SteelBlue);
-                g.FillEllipse(System.Drawing.Brushes.Gold, 220, 140, 200, 200);
-                g.FillRectangle(System.Drawing.Brushes.White, 0, 440, 640, 40);
-                g.DrawString(DateTime.Now.ToString("u"), System.Drawing.SystemFonts.DefaultFont, System.Drawing.Brushes.Black, 10, 450);
+                g.FillEllipse(System.Drawing.Brushes.Gold, 724, 468, 600, 600);
+                g.FillRectangle(System.Drawing.Brushes.White, 0, 1436, 2048, 100);
+                g.DrawString(DateTime.Now.ToString("u"), new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 48), System.Drawing.Brushes.Black, 20, 1450);
                 image.Save(path, System.Drawing.Imaging.ImageFormat.Jpeg);
             }
         }

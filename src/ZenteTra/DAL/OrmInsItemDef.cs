@@ -136,12 +136,12 @@ namespace ZenteTra.DAL
                     {
                         sb.Append(", GENWO = 0");
                     }
-                    // APPROVED is stored as a short date string in the device culture; a non-null
-                    // value excludes this deficiency from the fail check in UpdateParent.
+                    // APPROVED is stored as a date, as Insert stores it; a non-null value excludes
+                    // this deficiency from the fail check in UpdateParent.
                     if (qryInsItemDef.APPROVED != null)
                     {
                         sb.Append(", APPROVED = ?");
-                        args.Add(qryInsItemDef.APPROVED.Value.ToShortDateString());
+                        args.Add(qryInsItemDef.APPROVED.Value);
                         sb.Append(", [Comment] = ?");
                     }
                     else
@@ -229,6 +229,7 @@ namespace ZenteTra.DAL
                     else
                     {
                         insItemID = lstinsItem[0].insItemID;
+                        qryInsItemDef.insAreaID = (int)lstinsItem[0].insAreaID;
                     }
                     qryInsItemDef.insItemID = insItemID;
 

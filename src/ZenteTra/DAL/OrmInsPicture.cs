@@ -29,12 +29,11 @@ namespace ZenteTra.DAL
             {
                 using (var connection = new SQLite.SQLiteConnection(dbPath, false))
                 {
-                    // The date is formatted with surrounding parentheses, so it is inlined as an
-                    // unquoted SQL expression rather than as a string literal. The comparison with
-                    // PictureDate depends on how SQLite evaluates that expression.
+                    // The date is inlined as a quoted string, which compares with the stored
+                    // PictureDate text ("yyyy-MM-ddTHH:mm:ss...") as dates do.
                     string today;
 
-                    today = DateTime.Now.Date.ToString("(yyyy-MM-dd)");
+                    today = DateTime.Now.Date.ToString("\\'yyyy-MM-dd\\'");
 
                     string sql = "select * from insPicture where inspectionID = {0} AND PictureDate>={1} order by PictureDate DESC";
 
@@ -61,7 +60,7 @@ namespace ZenteTra.DAL
             {
                 string today;
 
-                today = DateTime.Now.Date.ToString("(yyyy-MM-dd)");
+                today = DateTime.Now.Date.ToString("\\'yyyy-MM-dd\\'");
 
                 string sql = "select * from insPicture where inspectionID = {0} AND PictureDate<{1} order by PictureDate DESC";
 
