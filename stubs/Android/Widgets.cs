@@ -521,7 +521,7 @@ namespace Android.Widget
 
         public override string Describe()
         {
-            return base.Describe() + " rows: " + (adapter == null ? 0 : adapter.Count)
+            return base.Describe() + " rows: " + (adapter == null ? ChildCount : adapter.Count)
                 + (CheckedItemPosition != InvalidPosition ? " checked: " + CheckedItemPosition : "");
         }
     }
