@@ -326,11 +326,11 @@ namespace ZenteTra.Tests
         {
             Start(typeof(PhotoManagerActivity), "InspectionID", 61);
             Tap("btnTakePhoto");
-            Sql("UPDATE insPicture SET PictureDate = '2026-01-05T10:00:00.000'");
+            Sql("UPDATE insPicture SET PictureDate = '2001-01-05T10:00:00.000'");
             Tap("btnTakePhoto");
 
             Assert.Equal(1, View<GridView>("gridCurrentPhoto").Adapter.Count);
-            string today = Scalar<string>("SELECT Picture FROM insPicture WHERE PictureDate > '2026-01-06'");
+            string today = Scalar<string>("SELECT Picture FROM insPicture WHERE PictureDate > '2001-01-06'");
             using (System.Drawing.Image photo = System.Drawing.Image.FromFile(PhotoFile(today)))
             {
                 Assert.Equal(600, photo.Width);
