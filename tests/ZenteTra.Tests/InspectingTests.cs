@@ -243,7 +243,7 @@ namespace ZenteTra.Tests
             Tap("btnSaveInspection");
             Assert.StartsWith("The inspection record has been saved to your sync queue with the following status FAIL.", Host.Toasts.Last());
             Assert.Equal("FAIL", Scalar<string>("SELECT Status FROM insActivity WHERE insActivityID = 62"));
-            Assert.Equal(0, Scalar<int>("SELECT COUNT(*) FROM insItemDef WHERE TableStatus <> 1"));
+            Assert.Equal(0, Scalar<int>("SELECT COUNT(*) FROM insItemDef WHERE TableStatus <> 2"));
         }
 
         [Fact]
