@@ -38,6 +38,7 @@ namespace InspectionServer
 
                 Store store = server.Store;
                 Console.WriteLine("Inspection server (stand-in) at " + server.Prefix + "EntitiesModelService.svc");
+                Console.WriteLine("  the WCF client's endpoint (IxreVio.Dto contracts): " + server.Prefix + "EntitiesModelClient.svc");
                 Console.WriteLine("  seed: " + Path.GetFullPath(seed) + " (enhancements " + (store.AllowMobileInspectionEnhancements ? "on" : "off") + ")");
                 Console.WriteLine("  " + store.Inspectors.Count + " inspectors, " + store.Inspections.Count + " inspections, "
                     + store.InsActivities.Count + " activities, " + store.InsProtocols.Count + " protocols");

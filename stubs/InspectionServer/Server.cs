@@ -2,7 +2,8 @@
 // document/literal wrapped, namespace http://tempuri.org/, over System.Net.HttpListener, with
 // Basic authentication against the inspectors' PPCUser/PPCPassword. Requests are read and
 // responses written by XmlSerializers made from the app's own proxy methods, so the wire format
-// is the one the proxy writes and reads.
+// is the one the proxy writes and reads. Beside it, EntitiesModelClient.svc answers the app's WCF
+// client in its own data contracts (ContractOperations.cs), with the same authentication.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -22,9 +23,12 @@ namespace InspectionServer
     {
         const string SoapNs = "http://schemas.xmlsoap.org/soap/envelope/";
         const string ServicePath = "/entitiesmodelservice.svc";
+        const string ContractPath = "/entitiesmodelclient.svc";
 
         readonly Operations operations;
         readonly Dictionary<string, Operation> byName = new Dictionary<string, Operation>(StringComparer.Ordinal);
+        readonly ContractOperations contractOperations;
+        readonly Dictionary<string, ContractOperation> byAction;
         HttpListener listener;
         Thread acceptThread;
 
@@ -34,6 +38,9 @@ namespace InspectionServer
             operations = new Operations(Store);
             foreach (Operation op in Operation.FromProxy(typeof(EntitiesModelService), typeof(Operations)))
                 byName[op.Name] = op;
+            contractOperations = new ContractOperations(operations);
+            byAction = ContractOperation.FromContract(typeof(IxreVio.IEntitiesModelService), typeof(ContractOperations))
+                .ToDictionary(op => op.Action, StringComparer.Ordinal);
         }
 
         public Store Store { get; private set; }
@@ -98,15 +105,18 @@ namespace InspectionServer
             try
             {
                 HttpListenerRequest request = context.Request;
-                if (!request.Url.AbsolutePath.ToLowerInvariant().EndsWith(ServicePath, StringComparison.Ordinal))
+                string path = request.Url.AbsolutePath.ToLowerInvariant();
+                bool contract = path.EndsWith(ContractPath, StringComparison.Ordinal);
+                if (!contract && !path.EndsWith(ServicePath, StringComparison.Ordinal))
                 {
-                    WriteText(response, 404, "Not found. The service is at " + Prefix + "EntitiesModelService.svc");
+                    WriteText(response, 404, "Not found. The service is at " + Prefix + "EntitiesModelService.svc, the WCF client's at "
+                        + Prefix + "EntitiesModelClient.svc");
                     return;
                 }
                 if (request.HttpMethod == "GET")
                 {
                     WriteText(response, 200, "EntitiesModelService (inspection server stand-in), SOAP 1.1 POST. Operations:\n"
-                        + string.Join("\n", OperationNames));
+                        + string.Join("\n", contract ? byAction.Keys : OperationNames));
                     return;
                 }
                 if (request.HttpMethod != "POST")
@@ -128,7 +138,10 @@ namespace InspectionServer
                     request.InputStream.CopyTo(ms);
                     body = ms.ToArray();
                 }
-                Serve(user, request.Headers["SOAPAction"], body, response);
+                if (contract)
+                    ServeContract(user, request.Headers["SOAPAction"], body, response);
+                else
+                    Serve(user, request.Headers["SOAPAction"], body, response);
             }
             catch (Exception e)
             {
@@ -211,12 +224,50 @@ namespace InspectionServer
             }
             catch (Exception e)
             {
-                while (e is TargetInvocationException && e.InnerException != null) e = e.InnerException;
-                var fault = e as SoapFault;
-                string code = fault != null ? fault.Code : (e is XmlException ? "soap:Client" : "soap:Server");
-                WriteLog((opName ?? "?") + " user=" + user + " -> fault: " + e.Message);
-                WriteFault(response, code, e.Message);
+                Refuse(opName, user, e, response);
             }
+        }
+
+        /// <summary>A call of the WCF client: the operation is the one whose Action the SOAPAction header names.</summary>
+        void ServeContract(string user, string soapAction, byte[] body, HttpListenerResponse response)
+        {
+            string action = (soapAction ?? "").Trim('"');
+            ContractOperation op = null;
+            try
+            {
+                if (!byAction.TryGetValue(action, out op))
+                    throw new SoapFault("soap:Client", "Unknown action: " + action);
+                using (XmlReader reader = XmlReader.Create(new MemoryStream(body), new XmlReaderSettings { IgnoreWhitespace = true, IgnoreComments = true }))
+                {
+                    if (!reader.ReadToFollowing("Body", SoapNs))
+                        throw new SoapFault("soap:Client", "Not a SOAP 1.1 envelope with a Body.");
+                    reader.Read();
+                    reader.MoveToContent();
+                    object[] args = op.ReadRequest(reader);
+                    object result;
+                    byte[] answer;
+                    lock (Store)
+                    {
+                        result = op.Invoke(contractOperations, args);
+                        answer = Envelope(w => op.WriteResponse(w, result));
+                    }
+                    WriteLog(op.Name + " (WCF) user=" + user + op.DescribeArgs(args) + " -> " + Describe(result, args));
+                    Send(response, 200, answer);
+                }
+            }
+            catch (Exception e)
+            {
+                Refuse(op != null ? op.Name + " (WCF)" : null, user, e, response);
+            }
+        }
+
+        void Refuse(string opName, string user, Exception e, HttpListenerResponse response)
+        {
+            while (e is TargetInvocationException && e.InnerException != null) e = e.InnerException;
+            var fault = e as SoapFault;
+            string code = fault != null ? fault.Code : (e is XmlException || e is ArgumentException ? "soap:Client" : "soap:Server");
+            WriteLog((opName ?? "?") + " user=" + user + " -> fault: " + e.Message);
+            WriteFault(response, code, e.Message);
         }
 
         static string Describe(object result, object[] args)
