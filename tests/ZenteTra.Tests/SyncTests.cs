@@ -126,6 +126,31 @@ namespace ZenteTra.Tests
         }
 
         [Fact]
+        public void PauseStopsAfterTheCurrentStepStartGoesOnAndStopCloses()
+        {
+            SetUpSync("jane", "jane1");
+            RunToCompletion("btnGetUsers", "User Retrieval completed");
+            Host.SendBackKey();
+            Tap("btnLogin");
+            Type("txtUserName", "jane");
+            Type("txtPassword", "jane1");
+            Tap("btnLogin");
+            Tap("btnSynchronize");
+            Tap("btnStartSync");
+            Assert.True(Host.WaitFor(() => Status.StartsWith("Inspections table updated"), TimeSpan.FromSeconds(30)), Status);
+            Tap("btnPause");
+            Host.WaitFor(() => false, TimeSpan.FromSeconds(1));
+            Assert.DoesNotContain("Starting table downloads", Status);
+            Assert.True(View<Button>("btnStartSync").Enabled);
+
+            RunToCompletion("btnStartSync", "Synchronization completed");
+            Assert.DoesNotContain("Inspections table updated", Status);
+
+            Tap("btnStopSync");
+            Assert.IsType<MainActivity>(Screen);
+        }
+
+        [Fact]
         public void InspectionsArriveWholeOverSeveralPages()
         {
             lock (server.Store)
