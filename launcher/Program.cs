@@ -100,17 +100,6 @@ namespace Launcher
                 case "tap":
                     {
                         View view = Find(host, words[1], words.Length > 2 ? words[2] : null);
-                        if (!view.Enabled)
-                        {
-                            throw new InvalidOperationException(words[1] + " is disabled");
-                        }
-                        for (View shown = view; shown != null; shown = shown.Parent)
-                        {
-                            if (shown.Visibility != ViewStates.Visible)
-                            {
-                                throw new InvalidOperationException(words[1] + " is not shown");
-                            }
-                        }
                         view.RequestFocus();
                         view.PerformClick();
                         break;
@@ -212,7 +201,7 @@ namespace Launcher
             }
         }
 
-        /// <summary>The n-th view of the screen with that id name (the first if n is not given).</summary>
+        /// <summary>The n-th view of the screen with that id name (the first if n is not given), if a user can reach it.</summary>
         static View Find(Instrumentation host, string idName, string nth)
         {
             View view = host.ScreenViews()
@@ -221,6 +210,17 @@ namespace Launcher
             if (view == null)
             {
                 throw new ArgumentException("no view #" + idName + " on the screen");
+            }
+            if (!view.Enabled)
+            {
+                throw new InvalidOperationException(idName + " is disabled");
+            }
+            for (View shown = view; shown != null; shown = shown.Parent)
+            {
+                if (shown.Visibility != ViewStates.Visible)
+                {
+                    throw new InvalidOperationException(idName + " is not shown");
+                }
             }
             return view;
         }
