@@ -84,6 +84,15 @@ namespace ZenteTra.Tests
             Host.WaitForIdleSync();
         }
 
+        /// <summary>Login on the main screen, with the user and password typed.</summary>
+        protected void LogIn(string user, string password)
+        {
+            Tap("btnLogin");
+            Type("txtUserName", user);
+            Type("txtPassword", password);
+            Tap("btnLogin");
+        }
+
         protected void PressDialogButton(Android.Content.DialogButtonType which)
         {
             Assert.NotNull(Host.OpenDialog);

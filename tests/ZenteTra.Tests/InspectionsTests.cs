@@ -45,10 +45,7 @@ namespace ZenteTra.Tests
 
         void Inspections()
         {
-            Tap("btnLogin");
-            Type("txtUserName", "jane");
-            Type("txtPassword", "pw");
-            Tap("btnLogin");
+            LogIn("jane", "pw");
             Tap("btnInspections");
         }
 

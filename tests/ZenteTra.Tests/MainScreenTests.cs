@@ -28,10 +28,7 @@ namespace ZenteTra.Tests
         public void LoginWithTheInspectorsPasswordShowsTheirName()
         {
             AddInspector("AB1", "Ann Baker", "ann", "s3cret");
-            Tap("btnLogin");
-            Type("txtUserName", "ann");
-            Type("txtPassword", "s3cret");
-            Tap("btnLogin");
+            LogIn("ann", "s3cret");
 
             Assert.IsType<MainActivity>(Screen);
             Assert.Equal("Ann Baker", View<TextView>("txtUserName").Text);

@@ -56,10 +56,7 @@ namespace ZenteTra.Tests
         void LogInAndSynchronize(string user, string password)
         {
             Host.SendBackKey();
-            Tap("btnLogin");
-            Type("txtUserName", user);
-            Type("txtPassword", password);
-            Tap("btnLogin");
+            LogIn(user, password);
             Tap("btnSynchronize");
             ((Android.App.TabActivity)Host.CurrentActivity).TabHost.CurrentTab = 0;
             Host.WaitForIdleSync();
@@ -131,10 +128,7 @@ namespace ZenteTra.Tests
             SetUpSync("jane", "jane1");
             RunToCompletion("btnGetUsers", "User Retrieval completed");
             Host.SendBackKey();
-            Tap("btnLogin");
-            Type("txtUserName", "jane");
-            Type("txtPassword", "jane1");
-            Tap("btnLogin");
+            LogIn("jane", "jane1");
             Tap("btnSynchronize");
             Tap("btnStartSync");
             Assert.True(Host.WaitFor(() => Status.StartsWith("Inspections table updated"), TimeSpan.FromSeconds(30)), Status);
