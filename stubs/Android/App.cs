@@ -396,11 +396,6 @@ namespace Android.App
                 return SetButton(DialogButtonType.Negative, text, handler);
             }
 
-            public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler)
-            {
-                return SetButton(DialogButtonType.Neutral, text, handler);
-            }
-
             Builder SetButton(DialogButtonType which, string text, EventHandler<DialogClickEventArgs> handler)
             {
                 dialog.buttons[which] = new KeyValuePair<string, EventHandler<DialogClickEventArgs>>(text, handler);

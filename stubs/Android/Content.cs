@@ -51,7 +51,6 @@ namespace Android.Content
     {
         NewTask = 0x10000000,
         BroughtToFront = 0x00400000,
-        ClearTop = 0x04000000,
     }
 
     public class Intent : Java.Lang.Object
@@ -60,7 +59,6 @@ namespace Android.Content
         public const string ExtraEmail = "android.intent.extra.EMAIL";
         public const string ExtraSubject = "android.intent.extra.SUBJECT";
         public const string ExtraStream = "android.intent.extra.STREAM";
-        public const string ExtraText = "android.intent.extra.TEXT";
 
         Bundle extras;
 

@@ -75,8 +75,6 @@ namespace Android.OS
             values[key] = value;
         }
 
-        public IEnumerable<string> KeySet() { return values.Keys; }
-
         public bool ContainsKey(string key) { return values.ContainsKey(key); }
 
         public Java.Lang.Object Get(string key)

@@ -769,8 +769,6 @@ namespace Android.Widget
             views.Clear();
         }
 
-        public bool ExpandGroup(int groupPosition) { return expanded.Add(groupPosition); }
-        public bool CollapseGroup(int groupPosition) { return expanded.Remove(groupPosition); }
         public bool IsGroupExpanded(int groupPosition) { return expanded.Contains(groupPosition); }
 
         static long Key(int group, int child)
@@ -1000,19 +998,9 @@ namespace Android.Widget
             }
         }
 
-        public string CurrentTabTag
-        {
-            get { return currentTab < 0 ? null : tabs[currentTab].Tag; }
-        }
-
         public View CurrentTabView
         {
             get { return TabWidget.GetChildAt(currentTab); }
-        }
-
-        public void SetCurrentTabByTag(string tag)
-        {
-            CurrentTab = tabs.FindIndex(t => t.Tag == tag);
         }
 
         public override string Describe()
