@@ -97,6 +97,11 @@ namespace ZenteTra
 
         }
 
+        public override void OnBackPressed()
+        {
+            ((InspectionActivity)Parent).SelectPreviousTab();
+        }
+
         protected override void OnResume()
         {
             // Resetting to position 0 ("Signature") on every resume means that returning from

@@ -84,6 +84,11 @@ namespace ZenteTra
 
 		}
 
+		public override void OnBackPressed ()
+		{
+			((InspectionActivity)Parent).SelectPreviousTab ();
+		}
+
 		protected override void OnResume ()
 		{
 			base.OnResume ();

@@ -104,6 +104,11 @@ namespace ZenteTra
             StartActivity(intent);   
         }
 
+        public override void OnBackPressed()
+        {
+            ((InspectionActivity)Parent).SelectPreviousTab();
+        }
+
         protected override void OnResume()
         {
             base.OnResume();

@@ -171,6 +171,23 @@ namespace ZenteTra.Tests
         }
 
         [Fact]
+        public void BackWalksBackThroughTheVisitedTabsThenClosesTheInspection()
+        {
+            Open(0);
+            Tab("Main");
+            Tab("Inspect");
+            Tab("Status");
+            Back();
+            Assert.IsType<AreasActivity>(Screen);
+            Back();
+            Assert.IsType<DetailsActivity>(Screen);
+            Back();
+            Assert.IsType<UnitActivity>(Screen);
+            Back();
+            Assert.IsType<InspectionsActivity>(Screen);
+        }
+
+        [Fact]
         public void TheRATabNeedsTheEnhancementsThePreferenceAndAccommodations()
         {
             Enhancements();
