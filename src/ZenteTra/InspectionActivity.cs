@@ -213,16 +213,16 @@ namespace ZenteTra
         }
 
         /// <summary>
-        /// A forward switch pushes the previous tab index, and a back switch only clears the flag.
-        /// The flag is always reset so that the next user switch is recorded.
+        /// A forward switch pushes the previous tab index, and a back switch does not. Both record
+        /// the tab now showing, and the flag is always reset so that the next user switch is recorded.
         /// </summary>
         void TabHost_TabChanged(object sender, TabHost.TabChangeEventArgs e)
         {
             if (!m_BackInProcess)
             {
                  m_TabStack.Push(m_CurrentTabIndex);
-                m_CurrentTabIndex = TabHost.CurrentTab;
             }
+            m_CurrentTabIndex = TabHost.CurrentTab;
 
             m_BackInProcess = false;
             SetTabColors();

@@ -188,6 +188,17 @@ namespace ZenteTra.Tests
         }
 
         [Fact]
+        public void BackAfterABackStepReturnsToTheTabLeftLast()
+        {
+            Open(0);
+            Tab("Main");
+            Back();
+            Tab("Main");
+            Back();
+            Assert.IsType<UnitActivity>(Screen);
+        }
+
+        [Fact]
         public void TheRATabNeedsTheEnhancementsThePreferenceAndAccommodations()
         {
             Enhancements();
