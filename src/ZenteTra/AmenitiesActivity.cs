@@ -71,9 +71,11 @@ namespace ZenteTra {
         private void LoadControls() {
             OrmAmenity orm = new OrmAmenity(this.Application, this);
 
-            // Reloaded on every resume, which replaces the in-memory list and drops any added but
-            // unsaved amenities.
-            insAmenities = orm.AmenitiesByInspection(this.InspectionID);
+            // Reloaded on resume only while nothing is unsaved, so added but unsaved amenities
+            // are kept.
+            if (!this.isDirty) {
+                insAmenities = orm.AmenitiesByInspection(this.InspectionID);
+            }
             var adapter = new ArrayAdapter<string>(this, Android.Resource.Layout.SimpleListItem1);
             listAmenities.Adapter = adapter;
 
