@@ -387,7 +387,7 @@ namespace ZenteTra
         {
             bool IsDirty = false;
 
-            if (!IsDirty)
+            if (!IsDirty && Inspection != null)
                 IsDirty = spinStatus.SelectedItem.ToString() != Inspection.Status;
 
             return IsDirty;
