@@ -373,6 +373,7 @@ namespace ZenteTra
             btnApproval.Visibility = ViewStates.Visible;
             txtCommentLabel.Text = "Comment:";
             txtComment.InputType = InputTypes.ClassText;
+            txtComment.Visibility = ViewStates.Visible;
         }
 
         /// <summary>
@@ -590,9 +591,13 @@ namespace ZenteTra
                                 subArea.Add(STATUS, d.Fail_Code);
                                 subArea.Add(ID, d.insProtoDefID.ToString());
                             }
-                            // childData gets one entry only for each group that has children. A
-                            // group without children shifts the child lists of every later group
-                            // by one position.
+                            // childData gets one entry for each group, so the child lists stay
+                            // aligned with their groups.
+                            childData.Add(subAreaData);
+                        }
+                        else
+                        {
+                            subAreaData = new JavaList<IDictionary<string, object>>();
                             childData.Add(subAreaData);
                         }
                     }
