@@ -109,7 +109,7 @@ namespace ZenteTra.DAL
         {
             using (SQLiteConnection db = new SQLiteConnection(dbPath, SQLiteOpenFlags.ReadWrite | SQLiteOpenFlags.Create | SQLiteOpenFlags.FullMutex, false))
             {
-                string Sql = "SELECT * FROM Inspector WHERE PPCUser=? AND PPCPassword=? COLLATE NOCASE";
+                string Sql = "SELECT * FROM Inspector WHERE PPCUser=? AND PPCPassword=? COLLATE BINARY";
                 return db.Query<Inspector>(Sql, UserName, Password);
             }
         }
