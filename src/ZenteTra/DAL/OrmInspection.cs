@@ -60,8 +60,8 @@ namespace ZenteTra.DAL
            + "  b.subtype, b.scheduledate, b.scheduletime, b.initdate, b.inittime,"
            + "  b.enddate, b.endtime, b.followdate, "
            + "  b.status, b.TableStatus as ActivityTableStatus, "
-           + "  a.landfname + ' ' + a.landlname as LLFullName,"
-           + "  a.landlname + ', ' + a.landfname as LLLastFirstName,"
+           + "  a.landfname || ' ' || a.landlname as LLFullName,"
+           + "  a.landlname || ', ' || a.landfname as LLLastFirstName,"
 
            + "  [IS].[Description] as StatusDescription, [IS].IsSchedule,IP.UseWithS8,IP.UseWithPH"
 
