@@ -346,8 +346,7 @@ CREATE TABLE "UnitUtility" (
   "PaidByTenant" integer
 );
 
--- DataModels/HouseholdMember.cs; v15 DDL (v14 misspells MemberNumber as
--- "MemberNumer"; no primary key)
+-- DataModels/HouseholdMember.cs; v14/v15 DDL (no primary key)
 CREATE TABLE "HouseholdMember" (
   "HouseholdID" integer not null,
   "MemberNumber" integer,

@@ -707,7 +707,7 @@ namespace ZenteTra.DAL
                 {
                     try
                     {
-                        string Sql = "CREATE TABLE `HouseholdMember` (`HouseholdID`	INTEGER NOT NULL,`MemberNumer`	INTEGER,`Age`	INTEGER,`Sex`	TEXT)";
+                        string Sql = "CREATE TABLE `HouseholdMember` (`HouseholdID`	INTEGER NOT NULL,`MemberNumber`	INTEGER,`Age`	INTEGER,`Sex`	TEXT)";
                         db.Execute(Sql);
                     }
                     catch
