@@ -430,11 +430,11 @@ namespace ZenteTra
                     txtInspDate.Text = "";
                 txtStartTime.Text = Inspection.InitTime;
                 // These dates are treated as "not yet inspected". In that case both the inspection
-                // date and the start time are filled with now. The literal strings only match when
-                // the short date format is MM/dd/yyyy.
+                // date and the start time are filled with now. The placeholder dates are compared
+                // in the current culture's short date format.
                 if (txtInspDate.Text == ""
-                    || txtInspDate.Text == "12/30/1899"
-                    || txtInspDate.Text == "01/01/0001"
+                    || txtInspDate.Text == new DateTime(1899, 12, 30).ToShortDateString()
+                    || txtInspDate.Text == DateTime.MinValue.ToShortDateString()
                     )
                 {
                     txtInspDate.Text = DateTime.Now.ToShortDateString();
