@@ -110,9 +110,9 @@ namespace ZenteTra.Exceptions
             {
                 string sql = "UPDATE [Settings] SET LastExceptionLog=? WHERE SettingsID=1";
 
-                // The time is stored as text in month/day/year form. TryReadLog compares the
+                // The time is stored in the connection's DateTime form. TryReadLog compares the
                 // stored value with LastSync as a date.
-                connection.Execute(sql, DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"));
+                connection.Execute(sql, DateTime.Now);
             }
         }
 
