@@ -69,9 +69,9 @@ namespace ZenteTra
 
                 totalRowCount += count;
 
-                // The first group's first child sets one height for all children; if that group
-                // has no children, index 0 is still requested.
-                if (childItemHeight == 0)
+                // The first child of the first group that has children sets one height for all
+                // children.
+                if (childItemHeight == 0 && count > 0)
                 {
                     Android.Views.View childItem = listAdapter.GetChildView(i, 0, false, null, listView);
 
