@@ -47,6 +47,15 @@ namespace ZenteTra
 			base.OnCreate (bundle);
 			SetContentView(Resource.Layout.PhotoCurrent);
 			
+			if (m_CameraFile == null && bundle != null)
+			{
+				string cameraPath = bundle.GetString("CameraFilePath");
+				if (cameraPath != null)
+				{
+					m_CameraFile = new Java.IO.File(cameraPath);
+				}
+			}
+			
 			InspectionID = this.Intent.Extras.GetLong("InspectionID");
 			
 			btnDone = FindViewById<Button>(Resource.Id.btnDone);
@@ -60,6 +69,15 @@ namespace ZenteTra
 
 			gridCurrentPhoto.ItemClick += gridCurrentPhoto_ItemClick;
 			gridCurrentPhoto.SetSelector(Resource.Color.tm_primary);
+		}
+
+		protected override void OnSaveInstanceState (Bundle outState)
+		{
+			base.OnSaveInstanceState(outState);
+			if (m_CameraFile != null)
+			{
+				outState.PutString("CameraFilePath", m_CameraFile.Path);
+			}
 		}
 
 		protected override void OnResume ()

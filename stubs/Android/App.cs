@@ -167,6 +167,8 @@ namespace Android.App
         protected virtual void OnDestroy() { }
         protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
         protected virtual Dialog OnCreateDialog(int id) { return null; }
+        /// <summary>Android calls it before a process that may be killed stops; this device never kills one, so nothing calls it.</summary>
+        protected virtual void OnSaveInstanceState(Bundle outState) { }
 
         public virtual void OnBackPressed()
         {

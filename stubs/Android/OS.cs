@@ -77,6 +77,8 @@ namespace Android.OS
 
         public bool ContainsKey(string key) { return values.ContainsKey(key); }
 
+        public void PutString(string key, string value) { values[key] = value; }
+
         public Java.Lang.Object Get(string key)
         {
             object value;
