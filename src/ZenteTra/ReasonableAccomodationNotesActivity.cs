@@ -108,7 +108,9 @@ namespace ZenteTra
 			if (m_NoteID != 0) {
 				m_OrmReasonableAccomodation.insRANoteDelete (m_NoteID, InspectionID);
 				ClearNotesControls ();
-				LoadNote (m_OrmReasonableAccomodation.insRANoteNext (m_NoteID, HouseholdReasonableAccommodationID));
+				int deletedNoteID = m_NoteID;
+				m_NoteID = 0;
+				LoadNote (m_OrmReasonableAccomodation.insRANoteNext (deletedNoteID, HouseholdReasonableAccommodationID));
 			}
 			btnDeleteNote.Enabled = true;
 		}
