@@ -454,8 +454,7 @@ namespace ZenteTra
                 txtPhone.Text = Inspection.HomePhone;
 
                 // The loaded row becomes the baseline for IsDirty and supplies the IDs for Save.
-                // If no row is found it stays unset, and IsDirty and Save would then dereference
-                // null.
+                // If no row is found it stays unset, and OnPause then saves nothing.
                 this.Inspection = Inspection;
             }
         }
@@ -466,7 +465,7 @@ namespace ZenteTra
 
             // Saving only when something changed avoids a database write on every pause, such as
             // when opening notes.
-            if (IsDirty())
+            if (this.Inspection != null && IsDirty())
             {
                 Save();
             }
