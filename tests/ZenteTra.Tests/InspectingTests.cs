@@ -174,6 +174,9 @@ namespace ZenteTra.Tests
             PickDeficiency(4, 0);
             Assert.Equal(ViewStates.Visible, View<RadioGroup>("radioGroupStatus").Visibility);
             Assert.Equal("Floor:", View<TextView>("txtCommentLabel").Text);
+            PickDeficiency(3, 0);
+            Assert.Equal(ViewStates.Visible, View<EditText>("txtComment").Visibility);
+            PickDeficiency(4, 0);
             Tap("radio_yes");
             Select("spinLeftCenterRight", "Right");
             Select("spinFrontCenterRear", "Rear");
@@ -415,6 +418,12 @@ namespace ZenteTra.Tests
             Tap("btnDeleteNote");
             Assert.Equal("Fitted", View<EditText>("txtTitle").Text);
             Assert.Equal("Checked,Fitted", Scalar<string>("SELECT group_concat(Subject) FROM (SELECT Subject FROM insRANote ORDER BY Subject)"));
+
+            Tap("btnLastNote");
+            Tap("btnDeleteNote");
+            Type("txtTitle", "Refitted");
+            Tap("btnSaveNote");
+            Assert.Equal("Fitted,Refitted", Scalar<string>("SELECT group_concat(Subject) FROM (SELECT Subject FROM insRANote ORDER BY Subject)"));
         }
     }
 }

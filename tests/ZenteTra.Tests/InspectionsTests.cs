@@ -259,6 +259,9 @@ namespace ZenteTra.Tests
             Select("spinAmenity", "Garage");
             Tap("btnAddAmenity");
             Assert.Equal(2, View<ListView>("listAmenities").Adapter.Count);
+            Host.StartActivitySync(new Intent(Host.Application, typeof(SettingsActivity)));
+            Back();
+            Assert.Equal(2, View<ListView>("listAmenities").Adapter.Count);
             Back();
             Assert.Equal("There are unsaved changes. Save changes first?", ((AlertDialog)Host.OpenDialog).Message);
             PressDialogButton(DialogButtonType.Positive);

@@ -47,6 +47,9 @@ namespace ZenteTra.Tests
             Tap("btnLogin");
             Assert.IsType<LoginActivity>(Screen);
             Assert.Equal(ViewStates.Visible, View<TextView>("txtLoginFailedLabel").Visibility);
+            Type("txtPassword", "S3CRET");
+            Tap("btnLogin");
+            Assert.IsType<LoginActivity>(Screen);
 
             AddInspector("AB2", "Ann Baker's twin", "ann", "s3cret");
             Type("txtPassword", "s3cret");
