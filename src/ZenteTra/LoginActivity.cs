@@ -44,8 +44,8 @@ namespace ZenteTra
         private void btnCancel_Click(object sender, EventArgs e)
         {
             Intent intent = new Intent();
-            // A result code of 0 is Result.Canceled, which MainActivity treats as a failed login.
-            SetResult(0, intent);
+            // MainActivity treats Canceled as a failed login.
+            SetResult(Result.Canceled, intent);
             Finish();
         }
 

@@ -217,7 +217,7 @@ namespace ZenteTra.DAL
                     // The new row starts marked Dirty and Inserted so that sync can tell it is
                     // new. The explicit ID is set after construction, overriding what the
                     // constructor gave.
-                    insRANote newItem = new insRANote(InspectionID, (long)0, HouseholdReasonableAccommodationID, Subject, NoteDetail, InspectionImport, WorkOrderImport, TableStatusType.Dirty, TableUpdateType.Inserted);
+                    insRANote newItem = new insRANote(InspectionID, 0, HouseholdReasonableAccommodationID, Subject, NoteDetail, InspectionImport, WorkOrderImport, TableStatusType.Dirty, TableUpdateType.Inserted);
                     newItem.insRANoteID = nextID;
                     connection.Insert(newItem);
 

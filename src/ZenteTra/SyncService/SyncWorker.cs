@@ -332,7 +332,7 @@ namespace ZenteTra.SyncService
                 {
                     // Get throws if no row has key 1; that exception is not caught here and
                     // escapes to the caller.
-                    allowMobileEnhancements = (db.Get<ApplicationSettings>((int)1).Value == "1");
+                    allowMobileEnhancements = (db.Get<ApplicationSettings>(1).Value == "1");
                 }
             }
 
@@ -1393,7 +1393,7 @@ namespace ZenteTra.SyncService
             {
                 using (var db = new SQLiteConnection(m_DatabasePath, SQLiteOpenFlags.ReadWrite | SQLiteOpenFlags.Create | SQLiteOpenFlags.FullMutex))
                 {
-                    allowMobileEnhancements = (db.Get<ApplicationSettings>((int)1).Value == "1");
+                    allowMobileEnhancements = (db.Get<ApplicationSettings>(1).Value == "1");
                 }
             }
 
