@@ -55,7 +55,7 @@ namespace InspectionServer
         }
 
         /// <summary>When set, one line per call: operation, user, arguments, result count.</summary>
-        internal TextWriter Log { get; set; }
+        public TextWriter Log { get; set; }
 
         public void Start(string prefix)
         {

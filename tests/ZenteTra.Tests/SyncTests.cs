@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using Android.Widget;
 using InspectionServer;
 using Xunit;
@@ -99,9 +101,15 @@ namespace ZenteTra.Tests
         [Fact]
         public void SynchronizeDownloadsTheInspectorsDataAndUploadsOnlySavedRows()
         {
+            lock (server.Store)
+            {
+                // jane's deficiency carries a picture, which comes as binary content.
+                server.Store.InsItemDefs[0].InsItemDefPictures = new[] { new InsItemDefPictureDto { Picture = new byte[] { 0x89, 0x50, 0x4E, 0x47 }, PictureSpecified = true } };
+            }
             SetUpSync("jane", "jane1");
             RunToCompletion("btnGetUsers", "User Retrieval completed");
             LogInAndSynchronize("jane", "jane1");
+            Assert.Equal(1, Scalar<int>("SELECT COUNT(*) FROM insItemDef"));
             Assert.Equal(3, Scalar<int>("SELECT COUNT(*) FROM Inspection"));
             Assert.Equal(0, Scalar<int>("SELECT COUNT(*) FROM insActivity WHERE InspectorCode <> 'JS'"));
             Assert.NotEqual(0, Scalar<int>("SELECT COUNT(*) FROM insArea"));
@@ -163,6 +171,73 @@ namespace ZenteTra.Tests
             RunToCompletion("btnGetUsers", "User Retrieval completed");
             LogInAndSynchronize("jane", "jane1");
             Assert.Equal(603, Scalar<int>("SELECT COUNT(*) FROM Inspection"));
+        }
+
+        [Fact]
+        public void ACountThatDiffersFromTheRowsOfAPassDownloadsTheTableAgain()
+        {
+            // The first row of each list (one of jane's) leaves the store once its count is read and comes
+            // back after the first page, so only the first pass of each table is one row short.
+            var hooks = new List<Action<string>>
+            {
+                MissOnFirstPass(server.Store.Inspections, "GetInspectionsCount", "GetInspectionsPaged"),
+                MissOnFirstPass(server.Store.InsActivities, "GetInsActivitiesCount", "GetInsActivitiesPaged"),
+                MissOnFirstPass(server.Store.InsStatuses, "InsStatusesCount", "ReadInsStatusesPaged"),
+            };
+            server.Log = new OnCall(line => hooks.ForEach(hook => hook(line)));
+            SetUpSync("jane", "jane1");
+            RunToCompletion("btnGetUsers", "User Retrieval completed");
+            LogInAndSynchronize("jane", "jane1");
+            Assert.Contains("Inspections table re-downloading", Status);
+            Assert.Contains("Inspection Activities table re-downloading", Status);
+            Assert.Contains("Inspection Status table re-downloading", Status);
+            Assert.Equal(3, Scalar<int>("SELECT COUNT(*) FROM Inspection"));
+            Assert.Equal(3, Scalar<int>("SELECT COUNT(*) FROM insActivity"));
+            Assert.Equal(5, Scalar<int>("SELECT COUNT(*) FROM insStatus"));
+        }
+
+        Action<string> MissOnFirstPass<T>(List<T> rows, string countCall, string pagedCall)
+        {
+            T away = default(T);
+            int step = 0;
+            return line =>
+            {
+                lock (server.Store)
+                {
+                    if (step == 0 && line.Contains(" " + countCall + " user="))
+                    {
+                        away = rows[0];
+                        rows.RemoveAt(0);
+                        step = 1;
+                    }
+                    else if (step == 1 && line.Contains(" " + pagedCall + " user="))
+                    {
+                        rows.Insert(0, away);
+                        step = 2;
+                    }
+                }
+            };
+        }
+
+        /// <summary>The server's log, handing each line to an action while the call's client waits for the answer.</summary>
+        sealed class OnCall : TextWriter
+        {
+            readonly Action<string> action;
+
+            public OnCall(Action<string> action)
+            {
+                this.action = action;
+            }
+
+            public override Encoding Encoding
+            {
+                get { return Encoding.UTF8; }
+            }
+
+            public override void WriteLine(string value)
+            {
+                action(value);
+            }
         }
     }
 }

@@ -82,7 +82,7 @@ namespace IxreVio.Dto {
         public long InsItemDefPictureID { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Nullable<byte> Picture { get; set; }
+        public byte[] Picture { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<System.DateTime> PictureDate { get; set; }

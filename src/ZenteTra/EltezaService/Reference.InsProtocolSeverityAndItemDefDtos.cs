@@ -1333,7 +1333,7 @@ namespace ZenteTra.EltezaService {
         
         private bool insItemDefPictureIDFieldSpecified;
         
-        private System.Nullable<byte> pictureField;
+        private byte[] pictureField;
         
         private bool pictureFieldSpecified;
         
@@ -1450,8 +1450,8 @@ namespace ZenteTra.EltezaService {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Nullable<byte> Picture {
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", IsNullable=true)]
+        public byte[] Picture {
             get {
                 return this.pictureField;
             }

@@ -1615,8 +1615,12 @@ namespace ZenteTra.SyncService
 
                 while (!successfulDataReset)
                 {
-                    // Each pass empties the table first, so a reload does not leave rows from the
-                    // last pass.
+                    // Each pass empties the table and starts again from the first row, so a
+                    // reload does not leave rows from the last pass.
+                    myCount = 0;
+                    rows = 0;
+                    inserted = 0;
+                    inspections.Clear();
                     string DeleteInspections = @"DELETE FROM Inspection";
                     using (var db = new SQLiteConnection(m_DatabasePath, SQLiteOpenFlags.ReadWrite | SQLiteOpenFlags.Create | SQLiteOpenFlags.FullMutex))
                     {
@@ -1754,6 +1758,10 @@ namespace ZenteTra.SyncService
                 List<insActivity> activities = new List<insActivity>();
                 while (!successfulDataReset)
                 {
+                    // Each pass starts again from the first row.
+                    myCount = 0;
+                    rows = 0;
+                    activities.Clear();
                     do
                     {
                         tmpI = m_Client.GetInsActivitiesPaged(ml_UserName, DaysToSync, true, rows, true, PAGE_SIZE, true);
@@ -1888,6 +1896,11 @@ namespace ZenteTra.SyncService
 
                 while (!successfulDataReset)
                 {
+                    // Each pass starts again from the first row.
+                    myCount = 0;
+                    rows = 0;
+                    startRow = 0;
+                    insStatuses.Clear();
                     do
                     {
                         tmpI = m_Client.ReadInsStatusesPaged(rows, true, PAGE_SIZE, true);
