@@ -4,11 +4,14 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
+using System.Threading;
 using Android.Widget;
 using InspectionServer;
 using Xunit;
 using ZenteTra.EltezaService;
+using ZenteTra.SyncService;
 
 namespace ZenteTra.Tests
 {
@@ -31,6 +34,16 @@ namespace ZenteTra.Tests
 
         public void Dispose()
         {
+            // The sync's threads back up the tables after their last line; the next test's new data folder waits for them.
+            SyncWorker worker = ((ZenteTraApplication)Host.Application).OrmRepository.SyncWorker;
+            foreach (string name in new[] { "SyncThreadWorker", "UserThreadWorker" })
+            {
+                Thread thread = (Thread)typeof(SyncWorker).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(worker);
+                if (thread != null)
+                {
+                    thread.Join(TimeSpan.FromSeconds(60));
+                }
+            }
             server.Dispose();
         }
 
